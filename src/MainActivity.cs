@@ -13,8 +13,6 @@ using Android.Content;
 using Android.Content.PM;
 using Android.Content.Res;
 using Android.Media;
-using Android.Net.Wifi;
-using Android.Runtime;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
@@ -30,7 +28,6 @@ using System.Web;
 using System.Xml;
 using System.Diagnostics;
 using System.Xml.Linq;
-using Java.Security;
 
 namespace LoungerLearnsJapanese
 {
@@ -63,6 +60,11 @@ namespace LoungerLearnsJapanese
     /// </summary>
     private WebView webView;
 
+    /// <summary>
+    /// Held by the activity, so the timer isn't collected and stopped while the app runs.
+    /// </summary>
+    private Timer TimerInstance;
+
     
 
     protected override void OnCreate(Bundle bundle)
@@ -86,7 +88,7 @@ namespace LoungerLearnsJapanese
 
       // The first tick comes after 1000 ms and then one every 1000 ms, on a thread-pool thread
       // rather than the UI thread, which is why AddUpSeconds takes the lock.
-      Timer TimerInstance = new Timer(AddUpSeconds, null, 1000, 1000); 
+      TimerInstance = new Timer(AddUpSeconds, null, 1000, 1000); 
 
       try
       {
@@ -395,14 +397,14 @@ namespace LoungerLearnsJapanese
       InitUI();
     }
 
-    protected void OnSaveInstanceState(Bundle outState)
+    protected override void OnSaveInstanceState(Bundle outState)
     {
       base.OnSaveInstanceState(outState);
       // Hands the bundle to the WebView so that it records its own history and page state.
       webView.SaveState(outState);
     }
 
-    protected void OnRestoreInstanceState(Bundle savedInstanceState)
+    protected override void OnRestoreInstanceState(Bundle savedInstanceState)
     {
       base.OnRestoreInstanceState(savedInstanceState);
       webView.RestoreState(savedInstanceState);
@@ -1030,12 +1032,12 @@ namespace LoungerLearnsJapanese
         {
           Read read = new Read();
           read.Model = words[ClsPublic.currentIndex];
-          string page = read.GenerateString();
+          string readPage = read.GenerateString();
           words[Index].isFirstTimeLearnt = false;
           UpdateWord(words[Index]);
 
           PlaySound(words[Index].sound);
-          LoadHtmlString(page); 
+          LoadHtmlString(readPage); 
           return;
         }
         else

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace LoungerLearnsJapanese
+{
+  public class SpeakModel
+  {
+    public Word word { get; set; }
+    public List<Word> lsOptions { get; set; }
+  }
+}

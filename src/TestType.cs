@@ -1,0 +1,7 @@
+namespace LoungerLearnsJapanese
+{
+  public enum TestType
+  {
+    Proununcing, Listening
+  }
+}
