@@ -631,6 +631,7 @@ namespace LoungerLearnsJapanese
                   ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].IsCorrect = true;
                   ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].continuousCorrectCount++;
                 }
+                UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
                 using (SQLiteConnection db = new SQLiteConnection(ClsPublic.DbPath))
                 {
                   // Only at three or more correct answers in a row does SelfChecking decide on
@@ -686,12 +687,12 @@ namespace LoungerLearnsJapanese
               }
               else
               {
-                // A wrong answer in study mode counts an error, clears the streak and shows the
-                // answer page again for the same word. Only the time added above is saved to the
-                // database.
+                // A wrong answer in study mode counts an error, clears the streak, saves the word
+                // and shows the answer page again for the same word.
                 ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].errorCount++;
                 ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].IsCorrect = false;
                 ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].continuousCorrectCount = 0;
+                UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
                 Read read = new Read();
                 read.Model = ClsPublic.lsRandomizedWords[ClsPublic.currentIndex];
                 string p = read.GenerateString();
@@ -716,6 +717,7 @@ namespace LoungerLearnsJapanese
                   ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].IsCorrect = true;
                   ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].continuousCorrectCount = 0;
                 }
+                UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
                 ClsPublic.currentIndex++;
                   LearnWord(ref ClsPublic.lsRandomizedWords, ref ClsPublic.currentIndex);
               }
@@ -733,6 +735,7 @@ namespace LoungerLearnsJapanese
                 {
                   ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].continuousCorrectCount--;
                 }
+                UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
                 // At -2 the word becomes due now, so study mode will pick it up again. It leaves
                 // the review session, and the break ends this case early so the answer page isn't
                 // shown.
@@ -899,6 +902,7 @@ namespace LoungerLearnsJapanese
       /// </summary>
       public void InitMenu()
       {
+        ClsPublic.currentMenu = LoungerMenu.Main;
         InitWords();
         MainMenuModel model = new MainMenuModel();
         using (SQLiteConnection db = new SQLiteConnection(ClsPublic.DbPath))

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Android.App;
 using Launcher;
 using LoungerLearnsJapanese;
 using SQLite;
@@ -22,9 +23,16 @@ namespace LoungerLearnsJapanese.Tests
     public App(string dataFolder = null)
     {
       DataFolder = dataFolder ?? Directory.CreateTempSubdirectory("lounger").FullName;
+      // What a new process starts with.
+      ClsPublic.PracticeCount = 10;
+      ClsPublic.Scope = 0;
+      Dialog.Showing.Clear();
       Console.SetOut(output);
       Program.Start(DataFolder);
     }
+
+    /// <summary>The word that the session's page is about.</summary>
+    public static Word Current => ClsPublic.lsRandomizedWords[ClsPublic.currentIndex];
 
     /// <summary>What the app printed since the last call.</summary>
     public string Printed()
@@ -40,6 +48,10 @@ namespace LoungerLearnsJapanese.Tests
       return Printed();
     }
 
-    public SQLiteConnection Db() => new SQLiteConnection(ClsPublic.DbPath);
+    public static Word Stored(string wordId)
+    {
+      using (SQLiteConnection db = new SQLiteConnection(ClsPublic.DbPath))
+        return db.Get<Word>(wordId);
+    }
   }
 }

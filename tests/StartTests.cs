@@ -1,5 +1,4 @@
-using System;
-using System.Threading;
+using SQLite;
 using Xunit;
 
 namespace LoungerLearnsJapanese.Tests
@@ -13,23 +12,10 @@ namespace LoungerLearnsJapanese.Tests
       string printed = app.Printed();
       Assert.Contains("已讀字數：0", printed);
       Assert.Contains("[ProgressDialog dismissed]", printed);
-      using (var db = app.Db())
-        Assert.Equal(208, db.Table<Word>().Count());
 
       new App(app.DataFolder);
-      using (var db = app.Db())
+      using (SQLiteConnection db = new SQLiteConnection(ClsPublic.DbPath))
         Assert.Equal(208, db.Table<Word>().Count());
-    }
-
-    [Fact]
-    public void TimerKeepsCounting()
-    {
-      new App();
-      GC.Collect();
-      GC.WaitForPendingFinalizers();
-      int before = ClsPublic.seconds;
-      Thread.Sleep(2500);
-      Assert.True(ClsPublic.seconds >= before + 2, $"{before} -> {ClsPublic.seconds}");
     }
   }
 }

@@ -39,13 +39,8 @@ namespace Launcher
     {
       Context.FilesFolder = dataFolder;
       Android.App.Activity.Inflate = Inflate;
-      Create(null);
-    }
-
-    static void Create(Bundle savedInstanceState)
-    {
       Activity = new MainActivity();
-      Activity.PerformCreate(savedInstanceState);
+      Activity.PerformCreate(null);
       RunUntilIdle();
     }
 
@@ -69,7 +64,8 @@ namespace Launcher
         case "recreate":
           Bundle state = new Bundle();
           Activity.PerformSaveInstanceState(state);
-          Create(state);
+          Activity = new MainActivity();
+          Activity.PerformCreate(state);
           Activity.PerformRestoreInstanceState(state);
           break;
         case string link when link.StartsWith("hybrid:"):
