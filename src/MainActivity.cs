@@ -542,15 +542,16 @@ namespace LoungerLearnsJapanese
             }
             break;
           // Raises the level by one and schedules the next review the number of hours SelfChecking
-          // gives for that level. The word then leaves the current round. Because the list shifts
-          // down, the same index now holds the next word. When the round is empty, StartLearn
-          // fetches a new set.
+          // gives for that level. The word then leaves the session, so later rounds don't bring it
+          // back. Because the list shifts down, the same index now holds the next word. When the
+          // round is empty, StartLearn fetches a new set.
           case "imemerized":
             ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].Level += 1;
             ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].nextMemorizeTime = DateTime.Now.AddHours(SelfChecking.getNextMemerizeTime(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].Level));
 
             UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
 
+            ClsPublic.lsWords.Remove(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
             ClsPublic.lsRandomizedWords.RemoveAt(ClsPublic.currentIndex);
 
             if (ClsPublic.lsRandomizedWords.Count == 0)
@@ -645,7 +646,8 @@ namespace LoungerLearnsJapanese
                     {
                       // When the word is promoted, it gets the level and next review time from
                       // SelfChecking. It is saved and dropped from the session, and the next due
-                      // word by OrderNum takes its place.
+                      // word by OrderNum takes its place. As the list shifts down, the same index
+                      // now holds the word that followed.
                       int level = SelfChecking.getNextLevel(
                       ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].Level,
                       ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].cycleCount,
@@ -663,12 +665,10 @@ namespace LoungerLearnsJapanese
                       {
                         ClsPublic.lsWords.Add(NewWord);
                         ClsPublic.lsRandomizedWords.Add(NewWord);
-                        ClsPublic.currentIndex++;
                           LearnWord(ref ClsPublic.lsRandomizedWords, ref ClsPublic.currentIndex);
                       }
                       else
                       {
-                        ClsPublic.currentIndex++;
                           LearnWord(ref ClsPublic.lsRandomizedWords, ref ClsPublic.currentIndex);
                       }
                     }
@@ -1182,6 +1182,7 @@ namespace LoungerLearnsJapanese
           player.Reset();
           var afd = ClsPublic.context.Assets.OpenFd("audio/" + filePath);
           player.SetDataSource(afd.FileDescriptor, afd.StartOffset, afd.Length);
+          afd.Close();
           player.Prepare();
           player.Start();
         }

@@ -58,5 +58,7 @@ namespace Android.Content.Res
     public FileDescriptor FileDescriptor { get; internal set; }
     public long StartOffset { get; internal set; }
     public long Length { get; internal set; }
+    /// <summary>The stand-in opens no descriptor of its own, so there is nothing to release.</summary>
+    public void Close() { }
   }
 }
