@@ -26,7 +26,6 @@ using System.Linq;
 using System.Threading;
 using System.Web;
 using System.Xml;
-using System.Diagnostics;
 using System.Xml.Linq;
 
 namespace LoungerLearnsJapanese
