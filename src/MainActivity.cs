@@ -595,15 +595,12 @@ namespace LoungerLearnsJapanese
             }
             break;
           case "seeanswer":
-            // This is the same list object as lsRandomizedWords, not a copy, so the change to
-            // isFirstTimeLearnt below applies to the session word.
-            List<Word> SeeAnswerlsRandomizedWords = ClsPublic.lsRandomizedWords;
             Read SeeAnswerRead = new Read();
-            SeeAnswerRead.Model = SeeAnswerlsRandomizedWords[ClsPublic.currentIndex];
+            SeeAnswerRead.Model = ClsPublic.lsRandomizedWords[ClsPublic.currentIndex];
             string page = SeeAnswerRead.GenerateString();
-            SeeAnswerlsRandomizedWords[ClsPublic.currentIndex].isFirstTimeLearnt = false;
-            UpdateWord(SeeAnswerlsRandomizedWords[ClsPublic.currentIndex]);
-            PlaySound(SeeAnswerlsRandomizedWords[ClsPublic.currentIndex].sound);
+            ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].isFirstTimeLearnt = false;
+            UpdateWord(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex]);
+            PlaySound(ClsPublic.lsRandomizedWords[ClsPublic.currentIndex].sound);
               LoadHtmlString(page);
             break;
           // The time spent on this question is added to the word's total under the timer's lock,
@@ -755,9 +752,9 @@ namespace LoungerLearnsJapanese
                 string wrongPage = read.GenerateString();
 
                 LoadHtmlString(wrongPage);
-                Toast toast1 = Toast.MakeText(ClsPublic.context, "答錯了喔！", ToastLength.Long);
-                toast1.SetGravity(GravityFlags.Center, 0, 0);
-                toast1.Show();
+                Toast wrongToast = Toast.MakeText(ClsPublic.context, "答錯了喔！", ToastLength.Long);
+                wrongToast.SetGravity(GravityFlags.Center, 0, 0);
+                wrongToast.Show();
               }
             }
             break;
@@ -774,16 +771,16 @@ namespace LoungerLearnsJapanese
           case "charmap":
             ClsPublic.currentMenu = LoungerMenu.SkillTable;
             Hiragana hiragana = new Hiragana();
-            string page3 = hiragana.GenerateString();
-              LoadHtmlString(page3);
+            string hiraganaPage = hiragana.GenerateString();
+              LoadHtmlString(hiraganaPage);
             
             break;
           // Unlike the hiragana chart, this doesn't change currentMenu, so the back key keeps
           // acting for whatever screen came before.
           case "katakana":
             Katakana katakana = new Katakana();
-            string page8 = katakana.GenerateString();
-              LoadHtmlString(page8);
+            string katakanaPage = katakana.GenerateString();
+              LoadHtmlString(katakanaPage);
             
             break;
           // Switches lm between the two question styles and restarts the session for the current
@@ -821,9 +818,9 @@ namespace LoungerLearnsJapanese
             SettingModel sm = new SettingModel();
             sm.DefaultChars = ClsPublic.PracticeCount;
             sm.scope = ClsPublic.Scope;
-            Setting Setmode = new Setting();
-            Setmode.Model = sm;
-            string SetPage = Setmode.GenerateString();
+            Setting setting = new Setting();
+            setting.Model = sm;
+            string SetPage = setting.GenerateString();
               LoadHtmlString(SetPage);
             
             break;
@@ -943,9 +940,9 @@ namespace LoungerLearnsJapanese
             model.averageMemerizedTime = -1;
           }
         }
-        MainMenu hw = new MainMenu();
-        hw.Model = model;
-        string page = hw.GenerateString();
+        MainMenu mm = new MainMenu();
+        mm.Model = model;
+        string page = mm.GenerateString();
         Application.SynchronizationContext.Post(_ =>
         {
           LoadHtmlString(page);
